@@ -22,7 +22,7 @@ namespace CaravansGiveXPRedux
 			int totalValue = 0;
 			foreach (ValueTuple<ItemObject, int> item in merchandize)
 			{
-				totalValue += item.Item1.Value;
+				totalValue += item.Item1.Value * item.Item2;
 			}
 			// Caravans led by a non-hero troop give no experience to anyone.
 			if (sellerparty.Leader.HeroObject == null)
