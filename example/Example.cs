@@ -3,7 +3,7 @@ using System.Reflection;
 using CaravansGiveXPRedux;
 using TaleWorlds.CampaignSystem;
 using TaleWorlds.Core;
-// The game's part: a campaign starts, then a caravan of the player's clan sells an item of each value given, one line for each value.
+// The game's part: a campaign starts, then a caravan of the player's clan sells an item for each value given, equal values in one line.
 typeof(SubModule).GetMethod("OnGameStart", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(new SubModule(), new object[] { new Game { GameType = new Campaign() }, new CampaignGameStarter() });
 var clan = new Clan();
 Hero.MainHero = new Hero { Clan = clan };
