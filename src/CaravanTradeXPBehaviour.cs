@@ -31,13 +31,13 @@ namespace CaravansGiveXPRedux
 			}
 			// Experience is 0.3 of the summed item values. For example, items worth 100 and 50
 			// give 150 × 0.3 = 45.
-			sellerparty.Leader.HeroObject.AddSkillXp(DefaultSkills.Trade, (float)totalValue * 0.3f);
+			sellerparty.Leader.HeroObject.AddSkillXp(DefaultSkills.Trade, totalValue * 0.3f);
 			// The player receives the same amount only when the leader shares the player's clan.
 			if (sellerparty.Leader.HeroObject.Clan != Hero.MainHero.Clan)
 			{
 				return;
 			}
-			Hero.MainHero.AddSkillXp(DefaultSkills.Trade, (float)totalValue * 0.3f);
+			Hero.MainHero.AddSkillXp(DefaultSkills.Trade, totalValue * 0.3f);
 		}
 
 		public override void SyncData(IDataStore dataStore)
