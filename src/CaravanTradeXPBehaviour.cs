@@ -10,7 +10,7 @@ namespace CaravansGiveXPRedux
 		{
 			// The listener is non-serialized, so it is registered again on every game start and
 			// nothing about it is written to the save.
-			CampaignEvents.OnCaravanTransactionCompletedEvent.AddNonSerializedListener(this, new Action<MobileParty, Town, List<ValueTuple<ItemObject, int>>>(this.onCaravanTransactionCompleted));
+			CampaignEvents.OnCaravanTransactionCompletedEvent.AddNonSerializedListener(this, this.onCaravanTransactionCompleted);
 		}
 
 		private void onCaravanTransactionCompleted(MobileParty sellerparty, Town transactiontown, List<ValueTuple<ItemObject, int>> merchandize)
